@@ -13,7 +13,7 @@ namespace GPStoHTTP.Converters
             parent.AppendChild(CreateItem(doc, "Altitude", elements[9]));
             parent.AppendChild(CreateItem(doc, "PositionAge", elements[1]));
             parent.AppendChild(CreateItem(doc, "Geoid", elements[11]));
-            parent.AppendChild(CreateItem(doc, "DGPSAgeAge", elements[10]));
+            parent.AppendChild(CreateItem(doc, "DGPSAgeAge", elements[13]));
             parent.AppendChild(CreateItem(doc, "UsedSatilites", elements[7]));
         }
     }
