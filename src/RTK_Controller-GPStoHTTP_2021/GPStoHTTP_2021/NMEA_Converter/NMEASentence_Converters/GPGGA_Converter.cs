@@ -8,8 +8,8 @@ namespace GPStoHTTP.Converters
         {
             parent.AppendChild(CreateItem(doc, "Quality", elements[6]));
             parent.AppendChild(CreateItem(doc, "UTCDateTime", elements[1]));
-            parent.AppendChild(CreateItem(doc, "Longitude", elements[4]));
-            parent.AppendChild(CreateItem(doc, "Latitude", elements[2]));
+            parent.AppendChild(CreateItem(doc, "Longitude", (elements[5] == "W" ? "-" : "") + elements[4]));
+            parent.AppendChild(CreateItem(doc, "Latitude", (elements[3] == "S" ? "-" : "") + elements[2]));
             parent.AppendChild(CreateItem(doc, "Altitude", elements[9]));
             parent.AppendChild(CreateItem(doc, "PositionAge", elements[1]));
             parent.AppendChild(CreateItem(doc, "Geoid", elements[11]));
