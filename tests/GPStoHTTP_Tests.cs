@@ -7,7 +7,7 @@ using Xunit;
 
 namespace GPStoHTTP
 {
-    public class Job_Tests
+    public class GPStoHTTP_Tests
     {
         const string NMEA_text = "$GPGGA,123519,4807.038,S,01131.000,W,4,08,0.9,545.4,M,46.9,M,1.5,0031*47\r\n"
             + "$GPGSA,A,3,04,05,,09,12,,,24,,,,,2.5,1.3,2.1*39\r\n$GPRMC,123519,A,4807.038,N*6A\r\n";
